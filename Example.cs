@@ -3,9 +3,9 @@ using System;
 using System.Reflection;
 using UnityEngine;
 
-TextMesh play = new TextMesh { name = "play" };
-TextMesh quit = new TextMesh { name = "quit" };
-InGameLanguageChanger changer = new InGameLanguageChanger {
+TextMesh play = new() { name = "play" };
+TextMesh quit = new() { name = "quit" };
+InGameLanguageChanger changer = new() {
 	languages = new() { SystemLanguage.English, SystemLanguage.French },
 	correspondingKeys = new() { KeyCode.E, KeyCode.F },
 	findActiveTextMeshesInTheScene = args.Length > 0
